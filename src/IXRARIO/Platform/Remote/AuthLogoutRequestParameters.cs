@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace IXRARIO.Platform.Remote
+{
+  [DataContract]
+  public class AuthLogoutRequestParameters : StampRequestParameters
+  {
+  }
+}

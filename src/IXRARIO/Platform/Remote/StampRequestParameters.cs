@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IXRARIO.Platform.Remote
+{
+  [DataContract(Name = "AuthRequestParameters")]
+  public class StampRequestParameters : RequestParameters
+  {
+    [DataMember]
+    public System.Guid ConnectionID;
+  }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IXRARIO.Platform.Remote
+{
+  [DataContract(Name = "ResponseData")]
+  public class TTDCompareResponseData
+  {
+    [DataMember]
+    public System.Guid ID;
+    [DataMember]
+    public string Name;
+  }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace IXRARIO.Platform.Remote
+{
+  [CollectionDataContract(Name = "RequestDataCollection", ItemName = "RequestData")]
+  public class TTDOccurrenceRefcodeRequestDataCollection : List<System.Guid>
+  {
+    public TTDOccurrenceRefcodeRequestDataCollection()
+    {
+    }
+
+    public TTDOccurrenceRefcodeRequestDataCollection(IEnumerable<System.Guid> source)
+    {
+      if (object.ReferenceEquals((object) source, (object) null))
+        return;
+      this.AddRange(source);
+    }
+  }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IXRARIO.Platform.Remote
+{
+  [DataContract(Name = "ResponseData")]
+  public class TTDOccurrenceResponseData
+  {
+    [DataMember]
+    public System.Guid TTDID;
+    [DataMember]
+    public string TTDName;
+    [DataMember]
+    public long Occurrence;
+  }
+}

@@ -1,0 +1,11 @@
+using System.ServiceModel;
+
+namespace IXRARIO.Platform.Remote
+{
+  [MessageContract]
+  public class TTDSearchRequest
+  {
+    [MessageBodyMember]
+    public TTDSearchRequestParameters Parameters;
+  }
+}

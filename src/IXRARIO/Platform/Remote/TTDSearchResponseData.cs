@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IXRARIO.Platform.Remote
+{
+  [DataContract(Name = "SearchData")]
+  public class TTDSearchResponseData
+  {
+    [DataMember]
+    public System.Guid ID;
+    [DataMember]
+    public string Name;
+  }
+}

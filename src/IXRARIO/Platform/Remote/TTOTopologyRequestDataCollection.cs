@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace IXRARIO.Platform.Remote
+{
+    [CollectionDataContract(Name = "RequestDataCollection", ItemName = "RequestData")]
+    public class TTOTopologyRequestDataCollection : List<Tuple<int, string>>
+    {
+        public TTOTopologyRequestDataCollection()
+        {
+        }
+
+        public TTOTopologyRequestDataCollection(
+          IEnumerable<Tuple<int, string>> source)
+        {
+            if (object.ReferenceEquals((object)source, (object)null))
+                return;
+            this.AddRange(source);
+        }
+    }
+}

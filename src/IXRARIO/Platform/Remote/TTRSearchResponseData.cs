@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace IXRARIO.Platform.Remote
+{
+  [DataContract(Name = "ResponseData")]
+  public class TTRSearchResponseData
+  {
+    [DataMember]
+    public System.Guid ID;
+    [DataMember]
+    public string StandName;
+    [DataMember]
+    public string ClustName;
+  }
+}

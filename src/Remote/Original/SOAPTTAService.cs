@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+namespace IXRARIO.Platform.Remote
+{
+    public class SOAPTTAChannelFactory : ServiceChannelFactory<ISOAPTTAService>
+    {
+        /// <param name="configurationEndpointName"></param>
+        /// <param name="remoteAddress"></param>
+        /// <param name="pathValues"></param>
+        public SOAPTTAChannelFactory(string configurationEndpointName, 
+            string remoteAddress, params string[] pathValues)
+            : base(configurationEndpointName, remoteAddress, pathValues) { }
+    }
+}
