@@ -18,25 +18,4 @@ namespace IXRARIO.Platform.Remote
     public class AuthLogoutResponseParameters : ResponseParameters
     {
     }
-
-    [MessageContract]
-    public class AuthLoginResponse
-    {
-        [MessageBodyMember]
-        public AuthLoginResponseParameters Parameters;
-    }
-
-    [MessageContract]
-    public class AuthLogoutResponse
-    {
-        [MessageBodyMember]
-        public AuthLogoutResponseParameters Parameters;
-    }
-
-    [MessageContract]
-    public class AuthUpdateTokenResponse
-    {
-        [MessageBodyMember]
-        public AuthUpdateTokenResponseParameters Parameters;
-    }
 }

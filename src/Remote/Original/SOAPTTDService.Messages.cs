@@ -3,18 +3,6 @@ using System.ServiceModel;
 namespace IXRARIO.Platform.Remote
 {
     [MessageContract]
-    public class TTDSearchRequest
-    {
-        [MessageBodyMember]
-        public TTDSearchRequestParameters Parameters;
-    }
-
-    [MessageContract]
-    public class TTDTransferRequest
-    {
-    }
-
-    [MessageContract]
     public class TTDCompareRequest
     {
         [MessageBodyMember]

@@ -36,25 +36,6 @@ namespace IXRARIO.Platform.Remote
         public TTDRelationRequestDataCollection DataCollection = null;
     }
 
-    [CollectionDataContract(Name = "RequestDataCollection", ItemName = "RequestData")]
-    public class TTDRelationRefcodeRequestDataCollection : System.Collections.Generic.List<Guid>
-    {
-        public TTDRelationRefcodeRequestDataCollection() { }
-        public TTDRelationRefcodeRequestDataCollection(System.Collections.Generic.IEnumerable<Guid> source)
-        {
-            if(object.ReferenceEquals(source, null)) { return; }
-
-            this.AddRange(source);
-        }
-    }
-
-    [DataContract(Name = "RequestParameters")]
-    public class TTDRelationRefcodeRequestParameters : DataRequestParameters
-    {
-        [DataMember(EmitDefaultValue = true)]
-        public TTDRelationRefcodeRequestDataCollection DataCollection = null;
-    }
-
     [DataContract(Name = "RequestParameters")]
     public class TTDCompareRequestParameters : DataRequestParameters
     {
@@ -72,25 +53,6 @@ namespace IXRARIO.Platform.Remote
 
         [DataMember]
         public bool CompareVS;
-    }
-
-    [CollectionDataContract(Name = "RequestDataCollection", ItemName = "RequestData")]
-    public class TTDOccurrenceRefcodeRequestDataCollection : System.Collections.Generic.List<Guid>
-    {
-        public TTDOccurrenceRefcodeRequestDataCollection() { }
-        public TTDOccurrenceRefcodeRequestDataCollection(System.Collections.Generic.IEnumerable<Guid> source)
-        {
-            if(object.ReferenceEquals(source, null)) { return; }
-
-            this.AddRange(source);
-        }
-    }
-
-    [DataContract(Name = "RequestParameters")]
-    public class TTDOccurrenceRefcodeRequestParameters : DataRequestParameters
-    {
-        [DataMember(EmitDefaultValue = true)]
-        public TTDOccurrenceRefcodeRequestDataCollection DataCollection=null;
     }
 
     [CollectionDataContract(Name = "RequestDataCollection", ItemName = "RequestData")]

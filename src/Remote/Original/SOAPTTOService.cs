@@ -17,13 +17,6 @@ namespace IXRARIO.Platform.Remote
     }
 
     [MessageContract]
-    public class TTOSearchRequest
-    {
-        [MessageBodyMember]
-        public TTRSearchRequestParameters Parameters;
-    }
-
-    [MessageContract]
     public class TTOSearchResponse
     {
         [MessageBodyMember]

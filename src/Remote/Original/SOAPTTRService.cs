@@ -78,11 +78,4 @@ namespace IXRARIO.Platform.Remote
         [DataMember(EmitDefaultValue = true)]
         public TTRRefcodeResponseDataCollection DataCollection = null;
     }
-
-    [MessageContract]
-    public class TTRSearchResponse
-    {
-        [MessageBodyMember]
-        public TTRRefcodeResponseParameters Parameters;
-    }
 }
