@@ -2,6 +2,11 @@ using System.ServiceModel;
 
 namespace IXRARIO.Platform.Remote
 {
+    [ServiceContract(Namespace = "IXRARIO.Expert.Remote", Name = "TTAService")]
+    public interface ISOAPTTAService
+    {
+    }
+
     public class SOAPTTAChannelFactory : ServiceChannelFactory<ISOAPTTAService>
     {
         /// <param name="configurationEndpointName"></param>
