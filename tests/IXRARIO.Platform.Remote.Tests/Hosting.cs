@@ -1,0 +1,29 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+
+namespace IXRARIO.Platform.Remote.Tests
+{
+  // Hosts the tests' own services on 127.0.0.1 over basicHttpBinding.
+  internal static class Hosting
+  {
+    // "http://127.0.0.1:PORT" for a port that is free now, so that test classes running in parallel do not collide.
+    public static string FreeRoot()
+    {
+      var listener = new TcpListener(IPAddress.Loopback, 0);
+      listener.Start();
+      int port = ((IPEndPoint) listener.LocalEndpoint).Port;
+      listener.Stop();
+      return "http://127.0.0.1:" + port;
+    }
+
+    public static ServiceHost Open(Type service, Type contract, string address)
+    {
+      var host = new ServiceHost(service);
+      host.AddServiceEndpoint(contract, new BasicHttpBinding(), address);
+      host.Open();
+      return host;
+    }
+  }
+}
