@@ -2,6 +2,11 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using Xunit;
+
+// Mono's System.Configuration is not thread-safe where test classes in parallel first read the
+// system.serviceModel sections (seen here: NullReferenceException and "Item has already been added").
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace IXRARIO.Platform.Remote.Tests
 {
