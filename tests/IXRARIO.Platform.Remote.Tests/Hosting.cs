@@ -13,7 +13,7 @@ namespace IXRARIO.Platform.Remote.Tests
   // Hosts the tests' own services on 127.0.0.1 over basicHttpBinding.
   internal static class Hosting
   {
-    // "http://127.0.0.1:PORT" for a port that is free now, so that test classes running in parallel do not collide.
+    // "http://127.0.0.1:PORT" for a port that is free now, so that no test collides with another or with what else listens here.
     public static string FreeRoot()
     {
       var listener = new TcpListener(IPAddress.Loopback, 0);
