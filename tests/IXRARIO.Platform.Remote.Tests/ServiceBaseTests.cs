@@ -3,7 +3,7 @@ using Xunit;
 
 namespace IXRARIO.Platform.Remote.Tests
 {
-  // Gives back the caller's address that RESTService read, and registers for the host's closing.
+  // Gives back the caller's address that RESTService read, and registers for the host's closing (Logout removes its handler again).
   public class ClosingAwareService : RESTService, ISOAPAuthService
   {
     // The account of the login whose HostClosing handler ran.
@@ -20,9 +20,19 @@ namespace IXRARIO.Platform.Remote.Tests
       return new AuthLoginResponse { Parameters = new AuthLoginResponseParameters { Success = true, Error = remoteAddress_ } };
     }
 
+    // Set when the handler that Logout added and removed again runs.
+    public static bool RemovedHandlerRan;
+
+    private void OnHostClosing(object sender, EventArgs e)
+    {
+      RemovedHandlerRan = true;
+    }
+
     public AuthLogoutResponse Logout(AuthLogoutRequest request)
     {
-      throw new NotSupportedException();
+      HostClosing += OnHostClosing;
+      HostClosing -= OnHostClosing;
+      return new AuthLogoutResponse { Parameters = new AuthLogoutResponseParameters { Success = true } };
     }
 
     public AuthUpdateTokenResponse UpdateToken(AuthUpdateTokenRequest request)
@@ -34,7 +44,7 @@ namespace IXRARIO.Platform.Remote.Tests
   public class ServiceBaseTests
   {
     [Fact]
-    public void RESTServiceReadsTheCallersAddressAndAHostClosingHandlerRunsWhenTheHostCloses()
+    public void RESTServiceReadsTheCallersAddressAndAHostClosingHandlerRunsWhenTheHostClosesUnlessRemoved()
     {
       string root = Hosting.FreeRoot();
       using (var host = Hosting.Open(typeof(ClosingAwareService), typeof(ISOAPAuthService), root + "/Auth"))
@@ -44,9 +54,11 @@ namespace IXRARIO.Platform.Remote.Tests
           Account = "bob" } }).Parameters;
         Assert.Equal("127.0.0.1", login.Error);
         Assert.Null(ClosingAwareService.ClosedFor);
+        Assert.True(factory.CreateChannel().Logout(new AuthLogoutRequest { Parameters = new AuthLogoutRequestParameters() }).Parameters.Success);
 
         host.Close();
         Assert.Equal("bob", ClosingAwareService.ClosedFor);
+        Assert.False(ClosingAwareService.RemovedHandlerRan);
       }
     }
   }

@@ -13,11 +13,11 @@ namespace IXRARIO.Platform.Remote
     {
       add
       {
-        OperationContext.Current.Host.Closing += new EventHandler(value.Invoke);
+        OperationContext.Current.Host.Closing += value;
       }
       remove
       {
-        OperationContext.Current.Host.Closing -= new EventHandler(value.Invoke);
+        OperationContext.Current.Host.Closing -= value;
       }
     }
   }
