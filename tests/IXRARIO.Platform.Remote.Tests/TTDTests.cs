@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Text;
 using Xunit;
 
@@ -128,6 +129,18 @@ namespace IXRARIO.Platform.Remote.Tests
         Assert.Equal(ids, channel.GetIndexNode(new TTDIndexNodeRequest { Parameters = new TTDIndexNodeRequestParameters {
           DataCollection = new TTDIndexNodeRequestDataCollection(ids) } }).Parameters.DataCollection.Select(d => d.NodeID));
       }
+    }
+
+    [Fact]
+    public void ATupleOfFourItemsKeepsItsFourthItemAcrossSerialization()
+    {
+      var serializer = new DataContractSerializer(typeof(TupleData<int, int, int, int>));
+      string sent = "<Tuple_int_int_int_int xmlns=\"http://schemas.datacontract.org/2004/07/IXRARIO.Platform.Remote\">"
+        + "<Item1>1</Item1><Item2>2</Item2><Item3>3</Item3><Item4>4</Item4></Tuple_int_int_int_int>";
+      object tuple = serializer.ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(sent)));
+      var received = new MemoryStream();
+      serializer.WriteObject(received, tuple);
+      Assert.Contains("<Item4>4</Item4>", Encoding.UTF8.GetString(received.ToArray()));
     }
   }
 }

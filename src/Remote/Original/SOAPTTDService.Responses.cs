@@ -82,6 +82,7 @@ namespace IXRARIO.Platform.Remote
     [DataContract(Name = "Tuple_{0}_{1}_{2}_{3}")]
     public class TupleData<T1, T2, T3, T4> : TupleData<T1, T2, T3>
     {
+        [DataMember]
         private T4 Item4
         {
             get;
