@@ -32,6 +32,9 @@ namespace IXRARIO.Platform.Remote
 
     public TChannel CreateChannel(string userName, string password)
     {
+      // An opened factory's credentials are read-only: other credentials take a new factory for the same endpoint.
+      if (this.factory_.State != CommunicationState.Created)
+        this.factory_ = new System.ServiceModel.ChannelFactory<TChannel>(this.factory_.Endpoint);
       this.factory_.Credentials.UserName.UserName = userName;
       this.factory_.Credentials.UserName.Password = password;
       return this.CreateChannel();
