@@ -18,7 +18,7 @@ namespace IXRARIO.Platform.Remote
     public void Dispose()
     {
       IDisposable disposable = (IDisposable) this.factory_;
-      if (object.ReferenceEquals((object) disposable, (object) null))
+      if (object.ReferenceEquals(disposable, null))
         return;
       disposable.Dispose();
     }

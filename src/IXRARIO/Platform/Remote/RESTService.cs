@@ -7,13 +7,11 @@ namespace IXRARIO.Platform.Remote
   {
     public RESTService()
     {
-      object obj = (object) null;
-      OperationContext current = OperationContext.Current;
-      MessageProperties incomingMessageProperties = current.IncomingMessageProperties;
-      if (!incomingMessageProperties.TryGetValue(RemoteEndpointMessageProperty.Name, out obj))
+      object obj = null;
+      if (!OperationContext.Current.IncomingMessageProperties.TryGetValue(RemoteEndpointMessageProperty.Name, out obj))
         return;
       RemoteEndpointMessageProperty endpointMessageProperty = obj as RemoteEndpointMessageProperty;
-      if (object.ReferenceEquals((object) endpointMessageProperty, (object) null))
+      if (object.ReferenceEquals(endpointMessageProperty, null))
         return;
       this.remoteAddress_ = endpointMessageProperty.Address;
     }

@@ -12,7 +12,7 @@ namespace IXRARIO.Platform.Remote
     public ServiceChannelFactory(string configurationEndpointName, string remoteAddress, params string[] pathValues)
       : base(new ChannelFactory<TChannel>(configurationEndpointName), remoteAddress)
     {
-      if (object.ReferenceEquals((object) pathValues, (object) null))
+      if (object.ReferenceEquals(pathValues, null))
         return;
       foreach (string str in pathValues)
         this.remoteAddress_ = this.remoteAddress_ + "/" + str;

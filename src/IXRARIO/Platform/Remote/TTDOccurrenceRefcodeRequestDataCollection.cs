@@ -13,7 +13,7 @@ namespace IXRARIO.Platform.Remote
 
     public TTDOccurrenceRefcodeRequestDataCollection(IEnumerable<System.Guid> source)
     {
-      if (object.ReferenceEquals((object) source, (object) null))
+      if (object.ReferenceEquals(source, null))
         return;
       this.AddRange(source);
     }

@@ -14,7 +14,7 @@ namespace IXRARIO.Platform.Remote
         public TTOTopologyRequestDataCollection(
           IEnumerable<Tuple<int, string>> source)
         {
-            if (object.ReferenceEquals((object)source, (object)null))
+            if (object.ReferenceEquals(source, null))
                 return;
             this.AddRange(source);
         }

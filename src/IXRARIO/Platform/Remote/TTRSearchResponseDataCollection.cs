@@ -12,7 +12,7 @@ namespace IXRARIO.Platform.Remote
 
     public TTRSearchResponseDataCollection(IEnumerable<TTRSearchResponseData> source)
     {
-      if (object.ReferenceEquals((object) source, (object) null))
+      if (object.ReferenceEquals(source, null))
         return;
       this.AddRange(source);
     }
