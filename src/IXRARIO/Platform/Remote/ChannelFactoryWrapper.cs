@@ -5,11 +5,11 @@ namespace IXRARIO.Platform.Remote
 {
   public class ChannelFactoryWrapper<TChannel> : IDisposable
   {
-    private System.ServiceModel.ChannelFactory<TChannel> factory_;
+    private ChannelFactory<TChannel> factory_;
 
     protected string remoteAddress_;
 
-    public ChannelFactoryWrapper(System.ServiceModel.ChannelFactory<TChannel> factory, string remoteAddress = null)
+    public ChannelFactoryWrapper(ChannelFactory<TChannel> factory, string remoteAddress = null)
     {
       this.factory_ = factory;
       this.remoteAddress_ = remoteAddress;
@@ -34,7 +34,7 @@ namespace IXRARIO.Platform.Remote
     {
       // An opened factory's credentials are read-only: other credentials take a new factory for the same endpoint.
       if (this.factory_.State != CommunicationState.Created)
-        this.factory_ = new System.ServiceModel.ChannelFactory<TChannel>(this.factory_.Endpoint);
+        this.factory_ = new ChannelFactory<TChannel>(this.factory_.Endpoint);
       this.factory_.Credentials.UserName.UserName = userName;
       this.factory_.Credentials.UserName.Password = password;
       return this.CreateChannel();

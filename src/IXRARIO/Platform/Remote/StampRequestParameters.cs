@@ -7,6 +7,6 @@ namespace IXRARIO.Platform.Remote
   public class StampRequestParameters : RequestParameters
   {
     [DataMember]
-    public System.Guid ConnectionID;
+    public Guid ConnectionID;
   }
 }

@@ -7,7 +7,7 @@ namespace IXRARIO.Platform.Remote
   public class TTDCompareResponseData
   {
     [DataMember]
-    public System.Guid ID;
+    public Guid ID;
     [DataMember]
     public string Name;
   }

@@ -7,7 +7,7 @@ namespace IXRARIO.Platform.Remote
   public class TTDIndexNodeResponseData
   {
     [DataMember]
-    public System.Guid NodeID;
+    public Guid NodeID;
     [DataMember]
     public string TTDName;
     [DataMember]

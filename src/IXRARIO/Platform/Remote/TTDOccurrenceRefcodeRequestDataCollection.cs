@@ -5,13 +5,13 @@ using System.Runtime.Serialization;
 namespace IXRARIO.Platform.Remote
 {
   [CollectionDataContract(Name = "RequestDataCollection", ItemName = "RequestData")]
-  public class TTDOccurrenceRefcodeRequestDataCollection : List<System.Guid>
+  public class TTDOccurrenceRefcodeRequestDataCollection : List<Guid>
   {
     public TTDOccurrenceRefcodeRequestDataCollection()
     {
     }
 
-    public TTDOccurrenceRefcodeRequestDataCollection(IEnumerable<System.Guid> source)
+    public TTDOccurrenceRefcodeRequestDataCollection(IEnumerable<Guid> source)
     {
       if (object.ReferenceEquals(source, null))
         return;

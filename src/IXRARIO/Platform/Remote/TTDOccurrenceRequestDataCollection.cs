@@ -5,13 +5,13 @@ using System.Runtime.Serialization;
 namespace IXRARIO.Platform.Remote
 {
   [CollectionDataContract(Name = "RequestDataCollection", ItemName = "RequestData")]
-  public class TTDOccurrenceRequestDataCollection : List<System.Guid>
+  public class TTDOccurrenceRequestDataCollection : List<Guid>
   {
     public TTDOccurrenceRequestDataCollection()
     {
     }
 
-    public TTDOccurrenceRequestDataCollection(IEnumerable<System.Guid> source)
+    public TTDOccurrenceRequestDataCollection(IEnumerable<Guid> source)
     {
       if (object.ReferenceEquals(source, null))
         return;

@@ -7,7 +7,7 @@ namespace IXRARIO.Platform.Remote
   public class TTDOccurrenceResponseData
   {
     [DataMember]
-    public System.Guid TTDID;
+    public Guid TTDID;
     [DataMember]
     public string TTDName;
     [DataMember]

@@ -5,13 +5,13 @@ using System.Runtime.Serialization;
 namespace IXRARIO.Platform.Remote
 {
   [CollectionDataContract(Name = "RequestDataCollection", ItemName = "RequestData")]
-  public class TTDRelationRefcodeRequestDataCollection : List<System.Guid>
+  public class TTDRelationRefcodeRequestDataCollection : List<Guid>
   {
     public TTDRelationRefcodeRequestDataCollection()
     {
     }
 
-    public TTDRelationRefcodeRequestDataCollection(IEnumerable<System.Guid> source)
+    public TTDRelationRefcodeRequestDataCollection(IEnumerable<Guid> source)
     {
       if (object.ReferenceEquals(source, null))
         return;

@@ -5,13 +5,13 @@ using System.Runtime.Serialization;
 namespace IXRARIO.Platform.Remote
 {
   [CollectionDataContract(Name = "RequestDataCollection", ItemName = "RequestData")]
-  public class TTRRefcodeRequestDataCollection : List<System.Guid>
+  public class TTRRefcodeRequestDataCollection : List<Guid>
   {
     public TTRRefcodeRequestDataCollection()
     {
     }
 
-    public TTRRefcodeRequestDataCollection(IEnumerable<System.Guid> source)
+    public TTRRefcodeRequestDataCollection(IEnumerable<Guid> source)
     {
       if (object.ReferenceEquals(source, null))
         return;
